@@ -427,3 +427,789 @@ public sealed class SUPingReply : IMessage<SUPingReply>, IMessage, IEquatable<SU
         }
     }
 }
+
+public sealed class SUDownloadRequest : IMessage<SUDownloadRequest>, IMessage, IEquatable<SUDownloadRequest>, IDeepCloneable<SUDownloadRequest>, IBufferMessage
+{
+    private static readonly MessageParser<SUDownloadRequest> _parser = new MessageParser<SUDownloadRequest>(() => new SUDownloadRequest());
+
+    public const int UpdateCategoryFieldNumber = 1;
+    public const int SearchCriteriaFieldNumber = 2;
+
+    private UnknownFieldSet _unknownFields;
+    private string updateCategory_ = "";
+    private string searchCriteria_ = "";
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public static MessageParser<SUDownloadRequest> Parser
+    {
+        get { return _parser; }
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public static MessageDescriptor Descriptor
+    {
+        get { return SystemUpdateReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    MessageDescriptor IMessage.Descriptor
+    {
+        get { return Descriptor; }
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public SUDownloadRequest()
+    {
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public SUDownloadRequest(SUDownloadRequest other) : this()
+    {
+        updateCategory_ = other.updateCategory_;
+        searchCriteria_ = other.searchCriteria_;
+        _unknownFields = UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public SUDownloadRequest Clone()
+    {
+        return new SUDownloadRequest(this);
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public string UpdateCategory
+    {
+        get { return updateCategory_; }
+        set { updateCategory_ = ProtoPreconditions.CheckNotNull(value, "value"); }
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public string SearchCriteria
+    {
+        get { return searchCriteria_; }
+        set { searchCriteria_ = ProtoPreconditions.CheckNotNull(value, "value"); }
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public override bool Equals(object other)
+    {
+        return Equals(other as SUDownloadRequest);
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public bool Equals(SUDownloadRequest other)
+    {
+        if (ReferenceEquals(other, null))
+        {
+            return false;
+        }
+        if (ReferenceEquals(other, this))
+        {
+            return true;
+        }
+        if (UpdateCategory != other.UpdateCategory)
+        {
+            return false;
+        }
+        if (SearchCriteria != other.SearchCriteria)
+        {
+            return false;
+        }
+        return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public override int GetHashCode()
+    {
+        int hash = 1;
+        if (UpdateCategory.Length != 0)
+        {
+            hash ^= UpdateCategory.GetHashCode();
+        }
+        if (SearchCriteria.Length != 0)
+        {
+            hash ^= SearchCriteria.GetHashCode();
+        }
+        if (_unknownFields != null)
+        {
+            hash ^= _unknownFields.GetHashCode();
+        }
+        return hash;
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public override string ToString()
+    {
+        return JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public void WriteTo(CodedOutputStream output)
+    {
+        output.WriteRawMessage(this);
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    void IBufferMessage.InternalWriteTo(ref WriteContext output)
+    {
+        if (UpdateCategory.Length != 0)
+        {
+            output.WriteRawTag(10);
+            output.WriteString(UpdateCategory);
+        }
+        if (SearchCriteria.Length != 0)
+        {
+            output.WriteRawTag(18);
+            output.WriteString(SearchCriteria);
+        }
+        if (_unknownFields != null)
+        {
+            _unknownFields.WriteTo(ref output);
+        }
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public int CalculateSize()
+    {
+        int size = 0;
+        if (UpdateCategory.Length != 0)
+        {
+            size += 1 + CodedOutputStream.ComputeStringSize(UpdateCategory);
+        }
+        if (SearchCriteria.Length != 0)
+        {
+            size += 1 + CodedOutputStream.ComputeStringSize(SearchCriteria);
+        }
+        if (_unknownFields != null)
+        {
+            size += _unknownFields.CalculateSize();
+        }
+        return size;
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public void MergeFrom(SUDownloadRequest other)
+    {
+        if (other == null)
+        {
+            return;
+        }
+        if (other.UpdateCategory.Length != 0)
+        {
+            UpdateCategory = other.UpdateCategory;
+        }
+        if (other.SearchCriteria.Length != 0)
+        {
+            SearchCriteria = other.SearchCriteria;
+        }
+        _unknownFields = UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public void MergeFrom(CodedInputStream input)
+    {
+        input.ReadRawMessage(this);
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    void IBufferMessage.InternalMergeFrom(ref ParseContext input)
+    {
+        uint tag;
+        while ((tag = input.ReadTag()) != 0)
+        {
+            switch (tag)
+            {
+                case 10:
+                    UpdateCategory = input.ReadString();
+                    break;
+                case 18:
+                    SearchCriteria = input.ReadString();
+                    break;
+                default:
+                    _unknownFields = UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                    break;
+            }
+        }
+    }
+}
+
+public sealed class SUDownloadReply : IMessage<SUDownloadReply>, IMessage, IEquatable<SUDownloadReply>, IDeepCloneable<SUDownloadReply>, IBufferMessage
+{
+    private static readonly MessageParser<SUDownloadReply> _parser = new MessageParser<SUDownloadReply>(() => new SUDownloadReply());
+
+    public const int StatusFieldNumber = 1;
+
+    private UnknownFieldSet _unknownFields;
+    private UpdateStatus status_ = UpdateStatus.Succeeded;
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public static MessageParser<SUDownloadReply> Parser
+    {
+        get { return _parser; }
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public static MessageDescriptor Descriptor
+    {
+        get { return SystemUpdateReflection.Descriptor.MessageTypes[3]; }
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    MessageDescriptor IMessage.Descriptor
+    {
+        get { return Descriptor; }
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public SUDownloadReply()
+    {
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public SUDownloadReply(SUDownloadReply other) : this()
+    {
+        status_ = other.status_;
+        _unknownFields = UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public SUDownloadReply Clone()
+    {
+        return new SUDownloadReply(this);
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public UpdateStatus Status
+    {
+        get { return status_; }
+        set { status_ = value; }
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public override bool Equals(object other)
+    {
+        return Equals(other as SUDownloadReply);
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public bool Equals(SUDownloadReply other)
+    {
+        if (ReferenceEquals(other, null))
+        {
+            return false;
+        }
+        if (ReferenceEquals(other, this))
+        {
+            return true;
+        }
+        if (Status != other.Status)
+        {
+            return false;
+        }
+        return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public override int GetHashCode()
+    {
+        int hash = 1;
+        if (Status != UpdateStatus.Succeeded)
+        {
+            hash ^= Status.GetHashCode();
+        }
+        if (_unknownFields != null)
+        {
+            hash ^= _unknownFields.GetHashCode();
+        }
+        return hash;
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public override string ToString()
+    {
+        return JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public void WriteTo(CodedOutputStream output)
+    {
+        output.WriteRawMessage(this);
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    void IBufferMessage.InternalWriteTo(ref WriteContext output)
+    {
+        if (Status != UpdateStatus.Succeeded)
+        {
+            output.WriteRawTag(8);
+            output.WriteEnum((int) Status);
+        }
+        if (_unknownFields != null)
+        {
+            _unknownFields.WriteTo(ref output);
+        }
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public int CalculateSize()
+    {
+        int size = 0;
+        if (Status != UpdateStatus.Succeeded)
+        {
+            size += 1 + CodedOutputStream.ComputeEnumSize((int) Status);
+        }
+        if (_unknownFields != null)
+        {
+            size += _unknownFields.CalculateSize();
+        }
+        return size;
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public void MergeFrom(SUDownloadReply other)
+    {
+        if (other == null)
+        {
+            return;
+        }
+        if (other.Status != UpdateStatus.Succeeded)
+        {
+            Status = other.Status;
+        }
+        _unknownFields = UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public void MergeFrom(CodedInputStream input)
+    {
+        input.ReadRawMessage(this);
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    void IBufferMessage.InternalMergeFrom(ref ParseContext input)
+    {
+        uint tag;
+        while ((tag = input.ReadTag()) != 0)
+        {
+            switch (tag)
+            {
+                case 8:
+                    Status = (UpdateStatus) input.ReadEnum();
+                    break;
+                default:
+                    _unknownFields = UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                    break;
+            }
+        }
+    }
+}
+
+public sealed class SUInstallRequest : IMessage<SUInstallRequest>, IMessage, IEquatable<SUInstallRequest>, IDeepCloneable<SUInstallRequest>, IBufferMessage
+{
+    private static readonly MessageParser<SUInstallRequest> _parser = new MessageParser<SUInstallRequest>(() => new SUInstallRequest());
+
+    public const int UpdateCategoryFieldNumber = 1;
+    public const int SearchCriteriaFieldNumber = 2;
+
+    private UnknownFieldSet _unknownFields;
+    private string updateCategory_ = "";
+    private string searchCriteria_ = "";
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public static MessageParser<SUInstallRequest> Parser
+    {
+        get { return _parser; }
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public static MessageDescriptor Descriptor
+    {
+        get { return SystemUpdateReflection.Descriptor.MessageTypes[4]; }
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    MessageDescriptor IMessage.Descriptor
+    {
+        get { return Descriptor; }
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public SUInstallRequest()
+    {
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public SUInstallRequest(SUInstallRequest other) : this()
+    {
+        updateCategory_ = other.updateCategory_;
+        searchCriteria_ = other.searchCriteria_;
+        _unknownFields = UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public SUInstallRequest Clone()
+    {
+        return new SUInstallRequest(this);
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public string UpdateCategory
+    {
+        get { return updateCategory_; }
+        set { updateCategory_ = ProtoPreconditions.CheckNotNull(value, "value"); }
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public string SearchCriteria
+    {
+        get { return searchCriteria_; }
+        set { searchCriteria_ = ProtoPreconditions.CheckNotNull(value, "value"); }
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public override bool Equals(object other)
+    {
+        return Equals(other as SUInstallRequest);
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public bool Equals(SUInstallRequest other)
+    {
+        if (ReferenceEquals(other, null))
+        {
+            return false;
+        }
+        if (ReferenceEquals(other, this))
+        {
+            return true;
+        }
+        if (UpdateCategory != other.UpdateCategory)
+        {
+            return false;
+        }
+        if (SearchCriteria != other.SearchCriteria)
+        {
+            return false;
+        }
+        return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public override int GetHashCode()
+    {
+        int hash = 1;
+        if (UpdateCategory.Length != 0)
+        {
+            hash ^= UpdateCategory.GetHashCode();
+        }
+        if (SearchCriteria.Length != 0)
+        {
+            hash ^= SearchCriteria.GetHashCode();
+        }
+        if (_unknownFields != null)
+        {
+            hash ^= _unknownFields.GetHashCode();
+        }
+        return hash;
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public override string ToString()
+    {
+        return JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public void WriteTo(CodedOutputStream output)
+    {
+        output.WriteRawMessage(this);
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    void IBufferMessage.InternalWriteTo(ref WriteContext output)
+    {
+        if (UpdateCategory.Length != 0)
+        {
+            output.WriteRawTag(10);
+            output.WriteString(UpdateCategory);
+        }
+        if (SearchCriteria.Length != 0)
+        {
+            output.WriteRawTag(18);
+            output.WriteString(SearchCriteria);
+        }
+        if (_unknownFields != null)
+        {
+            _unknownFields.WriteTo(ref output);
+        }
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public int CalculateSize()
+    {
+        int size = 0;
+        if (UpdateCategory.Length != 0)
+        {
+            size += 1 + CodedOutputStream.ComputeStringSize(UpdateCategory);
+        }
+        if (SearchCriteria.Length != 0)
+        {
+            size += 1 + CodedOutputStream.ComputeStringSize(SearchCriteria);
+        }
+        if (_unknownFields != null)
+        {
+            size += _unknownFields.CalculateSize();
+        }
+        return size;
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public void MergeFrom(SUInstallRequest other)
+    {
+        if (other == null)
+        {
+            return;
+        }
+        if (other.UpdateCategory.Length != 0)
+        {
+            UpdateCategory = other.UpdateCategory;
+        }
+        if (other.SearchCriteria.Length != 0)
+        {
+            SearchCriteria = other.SearchCriteria;
+        }
+        _unknownFields = UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public void MergeFrom(CodedInputStream input)
+    {
+        input.ReadRawMessage(this);
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    void IBufferMessage.InternalMergeFrom(ref ParseContext input)
+    {
+        uint tag;
+        while ((tag = input.ReadTag()) != 0)
+        {
+            switch (tag)
+            {
+                case 10:
+                    UpdateCategory = input.ReadString();
+                    break;
+                case 18:
+                    SearchCriteria = input.ReadString();
+                    break;
+                default:
+                    _unknownFields = UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                    break;
+            }
+        }
+    }
+}
+
+public sealed class SUInstallReply : IMessage<SUInstallReply>, IMessage, IEquatable<SUInstallReply>, IDeepCloneable<SUInstallReply>, IBufferMessage
+{
+    private static readonly MessageParser<SUInstallReply> _parser = new MessageParser<SUInstallReply>(() => new SUInstallReply());
+
+    public const int StatusFieldNumber = 1;
+    public const int RebootRequiredFieldNumber = 2;
+
+    private UnknownFieldSet _unknownFields;
+    private UpdateStatus status_ = UpdateStatus.Succeeded;
+    private bool rebootRequired_;
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public static MessageParser<SUInstallReply> Parser
+    {
+        get { return _parser; }
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public static MessageDescriptor Descriptor
+    {
+        get { return SystemUpdateReflection.Descriptor.MessageTypes[5]; }
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    MessageDescriptor IMessage.Descriptor
+    {
+        get { return Descriptor; }
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public SUInstallReply()
+    {
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public SUInstallReply(SUInstallReply other) : this()
+    {
+        status_ = other.status_;
+        rebootRequired_ = other.rebootRequired_;
+        _unknownFields = UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public SUInstallReply Clone()
+    {
+        return new SUInstallReply(this);
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public UpdateStatus Status
+    {
+        get { return status_; }
+        set { status_ = value; }
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public bool RebootRequired
+    {
+        get { return rebootRequired_; }
+        set { rebootRequired_ = value; }
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public override bool Equals(object other)
+    {
+        return Equals(other as SUInstallReply);
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public bool Equals(SUInstallReply other)
+    {
+        if (ReferenceEquals(other, null))
+        {
+            return false;
+        }
+        if (ReferenceEquals(other, this))
+        {
+            return true;
+        }
+        if (Status != other.Status)
+        {
+            return false;
+        }
+        if (RebootRequired != other.RebootRequired)
+        {
+            return false;
+        }
+        return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public override int GetHashCode()
+    {
+        int hash = 1;
+        if (Status != UpdateStatus.Succeeded)
+        {
+            hash ^= Status.GetHashCode();
+        }
+        if (RebootRequired)
+        {
+            hash ^= RebootRequired.GetHashCode();
+        }
+        if (_unknownFields != null)
+        {
+            hash ^= _unknownFields.GetHashCode();
+        }
+        return hash;
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public override string ToString()
+    {
+        return JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public void WriteTo(CodedOutputStream output)
+    {
+        output.WriteRawMessage(this);
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    void IBufferMessage.InternalWriteTo(ref WriteContext output)
+    {
+        if (Status != UpdateStatus.Succeeded)
+        {
+            output.WriteRawTag(8);
+            output.WriteEnum((int) Status);
+        }
+        if (RebootRequired)
+        {
+            output.WriteRawTag(16);
+            output.WriteBool(RebootRequired);
+        }
+        if (_unknownFields != null)
+        {
+            _unknownFields.WriteTo(ref output);
+        }
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public int CalculateSize()
+    {
+        int size = 0;
+        if (Status != UpdateStatus.Succeeded)
+        {
+            size += 1 + CodedOutputStream.ComputeEnumSize((int) Status);
+        }
+        if (RebootRequired)
+        {
+            size += 1 + 1;
+        }
+        if (_unknownFields != null)
+        {
+            size += _unknownFields.CalculateSize();
+        }
+        return size;
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public void MergeFrom(SUInstallReply other)
+    {
+        if (other == null)
+        {
+            return;
+        }
+        if (other.Status != UpdateStatus.Succeeded)
+        {
+            Status = other.Status;
+        }
+        if (other.RebootRequired)
+        {
+            RebootRequired = other.RebootRequired;
+        }
+        _unknownFields = UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    public void MergeFrom(CodedInputStream input)
+    {
+        input.ReadRawMessage(this);
+    }
+
+    [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+    void IBufferMessage.InternalMergeFrom(ref ParseContext input)
+    {
+        uint tag;
+        while ((tag = input.ReadTag()) != 0)
+        {
+            switch (tag)
+            {
+                case 8:
+                    Status = (UpdateStatus) input.ReadEnum();
+                    break;
+                case 16:
+                    RebootRequired = input.ReadBool();
+                    break;
+                default:
+                    _unknownFields = UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                    break;
+            }
+        }
+    }
+}

@@ -1,0 +1,64 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using Xunit;
+
+public class JobTests
+{
+    private static string[] RunAgainstStandIn(Dictionary<string, int> pending, Action job)
+    {
+        var servers = SecurityService.Start(pending);
+        var output = new StringWriter();
+        var console = Console.Out;
+        Console.SetOut(output);
+        try
+        {
+            job();
+        }
+        finally
+        {
+            Console.SetOut(console);
+            Task.WaitAll(servers.Select(server => server.ShutdownAsync()).ToArray());
+        }
+        return output.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries);
+    }
+
+    [Fact]
+    public void CheckSystemWinnerPrintsTheServiceResult()
+    {
+        var lines = RunAgainstStandIn(new Dictionary<string, int> { ["SecurityUpdates"] = 2, ["DefinitionUpdates"] = 1 }, SystemUpdateClient.CheckSystemWinner);
+
+        Assert.Equal(new[] { "CheckSystemUpdate: pending updates: 3" }, lines);
+    }
+
+    [Fact]
+    public void CheckTestInstallsOnlyAfterASuccessfulDownload()
+    {
+        var lines = RunAgainstStandIn(new Dictionary<string, int> { ["SecurityUpdates"] = 2 }, () =>
+        {
+            SystemUpdateClient.CheckTest();
+            SystemUpdateClient.CheckTest();
+        });
+
+        Assert.Equal(new[]
+        {
+            "Download SystemUpdate: Succeeded",
+            "Install SystemUpdate: Succeeded  RebootRequired: True",
+            "Download SystemUpdate: Failed"
+        }, lines);
+    }
+
+    [Fact]
+    public void PCBoostTestRegistersTheHandleOnce()
+    {
+        var lines = RunAgainstStandIn(new Dictionary<string, int>(), () =>
+        {
+            PCBoostClient.Test();
+            PCBoostClient.Test();
+        });
+
+        Assert.Equal(new[] { "edsa:True", "edsa:False" }, lines);
+    }
+}
