@@ -13,9 +13,15 @@ public class PCBoostClient
         //设置注册句柄 edsa
         string regName = "edsa";
         var pRequest = new PCBRegRequest{RegName = regName};
-        var reply = client.PCBSetReg(pRequest);        
-        Console.WriteLine(regName + ":" + reply.Result);
-        channel.ShutdownAsync().Wait();
+        try
+        {
+            var reply = client.PCBSetReg(pRequest);        
+            Console.WriteLine(regName + ":" + reply.Result);
+        }
+        finally
+        {
+            channel.ShutdownAsync().Wait();
+        }
 
     }
 }

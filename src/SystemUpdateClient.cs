@@ -11,12 +11,18 @@ public class SystemUpdateClient
 
         SUPingReply pReply;
         string sReply;
-        pReply = client.SUCheckStatus(pRequest);
-        // A parsed reply never has a null Result, so "Null" only appears when the reply object
-        // itself is null.
-        sReply = pReply?.Result ?? "Null";
-        Console.WriteLine("CheckSystemUpdate: " + sReply);
-        channel.ShutdownAsync().Wait();
+        try
+        {
+            pReply = client.SUCheckStatus(pRequest);
+            // A parsed reply never has a null Result, so "Null" only appears when the reply object
+            // itself is null.
+            sReply = pReply?.Result ?? "Null";
+            Console.WriteLine("CheckSystemUpdate: " + sReply);
+        }
+        finally
+        {
+            channel.ShutdownAsync().Wait();
+        }
     }
     
     public static void CheckTest()
@@ -27,18 +33,24 @@ public class SystemUpdateClient
         var pInsRequest = new SUInstallRequest{UpdateCategory = "SecurityUpdates", SearchCriteria = "IsInstalled = 0"};
         SUDownloadReply pDwnReply;
         SUInstallReply pInsReply;
-        pDwnReply = client.SUDownload(pDwnRequest);
-        Console.WriteLine("Download SystemUpdate: " + pDwnReply?.Status );
-
-        // Install is sent only after a successful download. A null reply compares unequal, so
-        // install is skipped.
-        if (pDwnReply?.Status == UpdateStatus.Succeeded)
+        try
         {
-            pInsReply = client.SUInstall(pInsRequest);
-            Console.WriteLine("Install SystemUpdate: " + pInsReply?.Status + "  RebootRequired: " + pInsReply?.RebootRequired); 
+            pDwnReply = client.SUDownload(pDwnRequest);
+            Console.WriteLine("Download SystemUpdate: " + pDwnReply?.Status );
+
+            // Install is sent only after a successful download. A null reply compares unequal, so
+            // install is skipped.
+            if (pDwnReply?.Status == UpdateStatus.Succeeded)
+            {
+                pInsReply = client.SUInstall(pInsRequest);
+                Console.WriteLine("Install SystemUpdate: " + pInsReply?.Status + "  RebootRequired: " + pInsReply?.RebootRequired); 
+            }
         }
-        // Blocks until the channel has finished closing before the method returns.
-        channel.ShutdownAsync().Wait();
+        finally
+        {
+            // Blocks until the channel has finished closing before the method returns, also when a call throws.
+            channel.ShutdownAsync().Wait();
+        }
     }
 
 }    

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
+using Grpc.Core;
 using Xunit;
 
 public class JobTests
@@ -25,12 +26,29 @@ public class JobTests
         return output.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries);
     }
 
+    private static void AssertChannelClosedWhenTheServiceIsDown(Action job)
+    {
+        var environmentShutDown = false;
+        EventHandler onShutdown = (sender, args) => environmentShutDown = true;
+        GrpcEnvironment.ShuttingDown += onShutdown;
+        try
+        {
+            Assert.Throws<RpcException>(job);
+        }
+        finally
+        {
+            GrpcEnvironment.ShuttingDown -= onShutdown;
+        }
+        Assert.True(environmentShutDown);
+    }
+
     [Fact]
     public void CheckSystemWinnerPrintsTheServiceResult()
     {
         var lines = RunAgainstStandIn(new Dictionary<string, int> { ["SecurityUpdates"] = 2, ["DefinitionUpdates"] = 1 }, SystemUpdateClient.CheckSystemWinner);
 
         Assert.Equal(new[] { "CheckSystemUpdate: pending updates: 3" }, lines);
+        AssertChannelClosedWhenTheServiceIsDown(SystemUpdateClient.CheckSystemWinner);
     }
 
     [Fact]
@@ -48,6 +66,7 @@ public class JobTests
             "Install SystemUpdate: Succeeded  RebootRequired: True",
             "Download SystemUpdate: Failed"
         }, lines);
+        AssertChannelClosedWhenTheServiceIsDown(SystemUpdateClient.CheckTest);
     }
 
     [Fact]
@@ -60,5 +79,6 @@ public class JobTests
         });
 
         Assert.Equal(new[] { "edsa:True", "edsa:False" }, lines);
+        AssertChannelClosedWhenTheServiceIsDown(PCBoostClient.Test);
     }
 }
