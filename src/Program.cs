@@ -2,7 +2,7 @@ public class Program
 {
     public static void Main(string[] args)
     {
-        SystemUpdateClient.CheckSystemWinner();
+        SystemUpdateClient.CheckSystemUpdate();
         SystemUpdateClient.CheckTest();
         PCBoostClient.Test();
     }

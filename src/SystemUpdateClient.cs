@@ -3,7 +3,7 @@ using Grpc.Core;
 
 public class SystemUpdateClient
 {
-    public static void CheckSystemWinner()
+    public static void CheckSystemUpdate()
     {
         Channel channel = new Channel("127.0.0.1:2512", ChannelCredentials.Insecure);
         var client = new SystemUpdateProto.SystemUpdateProtoClient(channel);

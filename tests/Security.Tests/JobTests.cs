@@ -43,12 +43,12 @@ public class JobTests
     }
 
     [Fact]
-    public void CheckSystemWinnerPrintsTheServiceResult()
+    public void CheckSystemUpdatePrintsTheServiceResult()
     {
-        var lines = RunAgainstStandIn(new Dictionary<string, int> { ["SecurityUpdates"] = 2, ["DefinitionUpdates"] = 1 }, SystemUpdateClient.CheckSystemWinner);
+        var lines = RunAgainstStandIn(new Dictionary<string, int> { ["SecurityUpdates"] = 2, ["DefinitionUpdates"] = 1 }, SystemUpdateClient.CheckSystemUpdate);
 
         Assert.Equal(new[] { "CheckSystemUpdate: pending updates: 3" }, lines);
-        AssertChannelClosedWhenTheServiceIsDown(SystemUpdateClient.CheckSystemWinner);
+        AssertChannelClosedWhenTheServiceIsDown(SystemUpdateClient.CheckSystemUpdate);
     }
 
     [Fact]
