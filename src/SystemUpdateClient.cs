@@ -9,15 +9,12 @@ public class SystemUpdateClient
         var client = new SystemUpdateProto.SystemUpdateProtoClient(channel);
         var pRequest = new SUPingRequest{Message = "Client Message."};
 
-        SUPingReply pReply;
-        string sReply;
         try
         {
-            pReply = client.SUCheckStatus(pRequest);
+            var pReply = client.SUCheckStatus(pRequest);
             // A parsed reply never has a null Result, so "Null" only appears when the reply object
             // itself is null.
-            sReply = pReply?.Result ?? "Null";
-            Console.WriteLine("CheckSystemUpdate: " + sReply);
+            Console.WriteLine("CheckSystemUpdate: " + (pReply?.Result ?? "Null"));
         }
         finally
         {
@@ -31,18 +28,16 @@ public class SystemUpdateClient
         var client = new SystemUpdateProto.SystemUpdateProtoClient(channel);
         var pDwnRequest = new SUDownloadRequest{UpdateCategory = "SecurityUpdates", SearchCriteria = "IsInstalled = 0"};
         var pInsRequest = new SUInstallRequest{UpdateCategory = "SecurityUpdates", SearchCriteria = "IsInstalled = 0"};
-        SUDownloadReply pDwnReply;
-        SUInstallReply pInsReply;
         try
         {
-            pDwnReply = client.SUDownload(pDwnRequest);
+            var pDwnReply = client.SUDownload(pDwnRequest);
             Console.WriteLine("Download SystemUpdate: " + pDwnReply?.Status );
 
             // Install is sent only after a successful download. A null reply compares unequal, so
             // install is skipped.
             if (pDwnReply?.Status == UpdateStatus.Succeeded)
             {
-                pInsReply = client.SUInstall(pInsRequest);
+                var pInsReply = client.SUInstall(pInsRequest);
                 Console.WriteLine("Install SystemUpdate: " + pInsReply?.Status + "  RebootRequired: " + pInsReply?.RebootRequired); 
             }
         }
